@@ -1,0 +1,43 @@
+namespace Serial_System_Test
+{
+    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public partial class Form2 : global::System.Windows.Forms.Form
+    {
+        // Form overrides dispose to clean up the component list.
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        // Required by the Windows Form Designer
+        private System.ComponentModel.IContainer components;
+
+        // NOTE: The following procedure is required by the Windows Form Designer
+        // It can be modified using the Windows Form Designer.  
+        // Do not modify it using the code editor.
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            SuspendLayout();
+
+            //Form2
+            AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
+            AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
+            ClientSize = new global::System.Drawing.Size(284, 261);
+            Name = "Form2";
+            Text = "Form2";
+            ResumeLayout(false);
+        }
+    }
+}
