@@ -160,9 +160,7 @@ namespace Serial_System_Test.My {
                         string resourceString = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", new string[] {
                             ex.InnerException.Message
                         });
-                        {
-                            throw new System.InvalidOperationException(resourceString, ex.InnerException);
-                        }
+                        throw new System.InvalidOperationException(resourceString, ex.InnerException);
                     }
                     finally {
                         m_FormBeingCreated.Remove(typeof(T));
@@ -170,8 +168,8 @@ namespace Serial_System_Test.My {
                 }
                 return instance;
             }
-            private static bool SetProjectError(System.Exception exception_L) {
-                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception_L);
+            private static bool SetProjectError(System.Exception exception) {
+                Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception);
                 return true;
             }
 
